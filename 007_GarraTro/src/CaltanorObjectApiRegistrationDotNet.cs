@@ -1,0 +1,9 @@
+namespace GarraTro
+{
+	/// <summary>
+	/// Empty class with no members or behaviour of its own.
+	/// </summary>
+	public class CaltanorObjectApiRegistrationDotNet
+	{
+	}
+}
