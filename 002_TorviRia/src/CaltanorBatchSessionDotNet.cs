@@ -903,11 +903,11 @@ namespace TorviRia
         {
             get
             {
-                return new string((sbyte*)((byte*)NativeCalls.GetSettings(this.m_NativeCaltanorBatchSession) + 2164));
+                return new string((sbyte*)((byte*)NativeCalls.GetSettings(this.m_NativeCaltanorBatchSession) + 2149));
             }
             set
             {
-                this.String2Char(value, (sbyte*)((byte*)NativeCalls.GetSettings(this.m_NativeCaltanorBatchSession) + 2164), 15);
+                this.String2Char(value, (sbyte*)((byte*)NativeCalls.GetSettings(this.m_NativeCaltanorBatchSession) + 2149), 15);
                 return;
             }
         }

@@ -79,6 +79,8 @@ namespace GarraTro
         /// This is the highest number in use. A new kind would take 68, or a number from the unused
         /// 40 to 49.
         /// </summary>
-        CmitypeShaderProg       = 67      // ogl_Shader program
+        CmitypeShaderProg       = 67,     // ogl_Shader program
+        ENT_UDO                 = CmitypeUserObject,
+        ENT_SHADER              = CmitypeShaderProg
     }
 }

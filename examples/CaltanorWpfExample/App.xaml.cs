@@ -1,0 +1,6 @@
+namespace CaltanorWpfExample
+{
+    public partial class App : System.Windows.Application
+    {
+    }
+}
