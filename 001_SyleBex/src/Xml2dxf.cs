@@ -128,9 +128,9 @@ namespace SyleBex
             return textReader.GetAttribute(attributeName);
         }
 
-        private void AttachElementName(DxfEntity entity)
+        private void AttachElementName(DxfEntity entity, string eName = null)
         {
-            string eName = ParseAttributeString("name");
+            eName = eName ?? ParseAttributeString("name");
             eName = "eNm=" + eName;
             DxfExtendedData data = new DxfExtendedData(appId);
             data.Values.Add(new DxfExtendedData.String(eName));
@@ -449,6 +449,7 @@ namespace SyleBex
             string crosshatchStyle = ParseAttributeString("chstyle");
             string lineStyle = ParseAttributeString("lstyle");
             DxfLineType lineType = model.LineTypes.FirstOrDefault(t => t.Name == lineStyle);
+            string name = ParseAttributeString("name");
 
             // Boundaries
             DxfHatch hatch = ParseBoundaries();
@@ -478,12 +479,13 @@ namespace SyleBex
                 }
                 hatch.Pattern.Lines.Add(patternLine2);
             }
-            AttachElementName(hatch);
+            AttachElementName(hatch, name);
             model.Entities.Add(hatch);
         }
 
         private void ParsePatternhatch() {
             string pattern = ParseAttributeString("pattern").ToUpper();
+            string name = ParseAttributeString("name");
             DxfHatch hatch = ParseBoundaries();
             hatch.LineWeight = lineWeights["Hatch"];
             // The pattern file is read again on every pattern hatch, through a path relative to
@@ -493,7 +495,7 @@ namespace SyleBex
             // The pattern name is upper-cased before lookup. If no pattern has that name, Pattern
             // gets whatever GetPatternWithName returns for it.
             hatch.Pattern = DxfPatternStore.GetPatternWithName(pattern);
-            AttachElementName(hatch);
+            AttachElementName(hatch, name);
             model.Entities.Add(hatch);
         }
 
