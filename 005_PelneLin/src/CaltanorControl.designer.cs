@@ -489,7 +489,7 @@ namespace PelneLin
             private void CaltanorWindowNotification(object sender, CaltanorWindowDotNet.CaltanorWindowNotificationEventArgs e)
             {
                 PelneLinNotificationEventArgs ea = new PelneLinNotificationEventArgs();
-                ea.NotificationType = e.NotificationType;
+                ea.NotificationType = (PelneLinNotificationType)e.NotificationType;
                 ea.StringInfo = e.StringInfo;
                 ea.IntInfo = e.IntInfo;
                 OnPelneLinNotification(ea);

@@ -263,7 +263,7 @@ namespace CaltanorWpfControl
         // name is silently ignored, and 0 is still returned.
         if (command.Contains("CMD_"))
         {
-            command.Trim();
+            command = command.Trim();
             CommandInfoDef commandInfo;
 
             if (m_CaltanorAppData.CommandNameInformation.TryGetValue(command, out commandInfo))

@@ -31,7 +31,6 @@ namespace UI_Elements
             this.CaltanorWindowFrame.Size = new System.Drawing.Size(646, 452);
             this.CaltanorWindowFrame.TabIndex = 1;
             this.CaltanorWindowFrame.TabStop = false;
-            this.CaltanorWindowFrame.Visible = false;
             this.CaltanorWindowFrame.Resize += new System.EventHandler(this.UpdateCaltanorWindow);
             // 
             // Form1

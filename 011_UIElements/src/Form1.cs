@@ -166,8 +166,9 @@ namespace UI_Elements
         }
 
         /// <summary>
-        /// Keeps the embedded view at the bounds of CaltanorWindowFrame; the PictureBox is hidden and
-        /// only supplies position and size.
+        /// Keeps the embedded view at the bounds of CaltanorWindowFrame; the PictureBox lies under the
+        /// view and only supplies position and size (it stays visible: Mono lays out no hidden
+        /// anchored control).
         /// </summary>
         private void UpdateCaltanorWindow(object sender, EventArgs e)
         {
@@ -665,11 +666,12 @@ namespace UI_Elements
 
                             case "grep8":
                                 if (m_DynamicDrawEnabled) break; //user doesn't wanna interrupt drawing
-                                // The info page is only opened from the Lambo model. Process.Start
-                                // hands the .htm file to the shell's default handler.
+                                // The info page is only opened from the Lambo model. Help.ShowHelp
+                                // hands the .htm file to the system's opener (under Mono the one
+                                // MONO_HELP_VIEWER names; Mono's Process.Start opens no document).
                                 if (m_LoadedCaltanorModelName != "lambo.caltanor") break;  
 
-                                Process.Start(m_ModelPath + "Spolier-Info.htm");
+                                Help.ShowHelp(this, m_ModelPath + "Spolier-Info.htm");
 
                                 break;
 

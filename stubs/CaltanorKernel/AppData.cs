@@ -38,11 +38,31 @@ namespace CaltanorKernel
             Settings.WriteString(record, ColorScheme, 32, "silver");
             Settings.WriteString(record, ApplicationName, 64, "RALRENIX");
             Settings.WriteString(record, ApplicationExtension, 16, ".caltanor");
+            Settings.WriteString(record, ApplicationUrl, Settings.PathWidth, "http://www.ralrenix.example");
+            Settings.WriteString(record, HelpFile, Settings.PathWidth, Path.Combine(Text(record, Settings.InstPath), "doc", "RALRENIX.chm"));
             Settings.WriteString(record, ApplicationIniFileName, Settings.PathWidth, string.IsNullOrEmpty(iniFileName) ? "RALRENIX.ini" : iniFileName);
+            ReadIniFile(record);
             Marshal.WriteByte(record, ApplicationType, applicationType);
             Marshal.WriteByte(record, MdiApplication, (byte)(mdiApplication ? 1 : 0));
             Marshal.WriteInt64(record, HInstance, hInstance);
             return record;
+        }
+
+        // The application's ini file, <AppDataPath>/<ApplicationIniFileName>: `key=value` lines; the keys
+        // below replace the defaults, a missing file or key keeps them.
+        static void ReadIniFile(IntPtr record)
+        {
+            string file = Path.Combine(Text(record, Settings.AppDataPath), Text(record, ApplicationIniFileName));
+            if (!File.Exists(file)) return;
+            foreach (string line in File.ReadAllLines(file))
+            {
+                string[] pair = line.Split(new[] { '=' }, 2);
+                string key = pair[0].Trim(), value = pair.Length > 1 ? pair[1].Trim() : "";
+                if (key == "Language") Settings.WriteString(record, Language, 8, value);
+                else if (key == "ColorScheme") Settings.WriteString(record, ColorScheme, 32, value);
+                else if (key == "HelpFile") Settings.WriteString(record, HelpFile, Settings.PathWidth, value);
+                else if (key == "ApplicationUrl") Settings.WriteString(record, ApplicationUrl, Settings.PathWidth, value);
+            }
         }
 
         public static string Text(IntPtr record, int offset) { return Settings.ReadString(record, offset); }

@@ -26,7 +26,8 @@ namespace CaltanorKernel
 
         static List<Command> Load()
         {
-            string file = Path.Combine(Path.GetDirectoryName(typeof(Commands).Assembly.Location), "Commands.txt");
+            // CodeBase: the folder the assembly was loaded from, also when a test runner shadow-copies it.
+            string file = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Commands).Assembly.CodeBase).LocalPath), "Commands.txt");
             return File.ReadAllLines(file, Encoding.UTF8).Where(l => l.Length > 0 && l[0] != '#')
                 .Select(l => l.Split(';'))
                 .Select(f => new Command { Name = f[0], Id = int.Parse(f[1]), Type = int.Parse(f[2]), MenuContext = f[3], Title = f[4] })

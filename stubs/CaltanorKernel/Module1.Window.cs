@@ -75,7 +75,7 @@ public static unsafe partial class Module1
 
     public static int CaltanorStdWindowsMessage(HWND__* window, uint message, uint wParam, int lParam)
     {
-        Window(window).Show(string.Format("message 0x{0:X} 0x{1:X} 0x{2:X}", message, wParam, lParam));
+        Window(window).Note(string.Format("message 0x{0:X} 0x{1:X} 0x{2:X}", message, wParam, lParam));
         return 0;
     }
 

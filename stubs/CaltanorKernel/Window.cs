@@ -3,6 +3,7 @@
 // commands received; pressing, dragging and releasing the mouse on a label raise
 // LeftMouseButtonDown / Drag / Up synchronously on the UI thread.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
@@ -20,12 +21,13 @@ namespace CaltanorKernel
         public static event Action<WindowControl> ModelShown;
 
         public readonly Engine Engine;
+        public readonly List<int> ReceivedIds = new List<int>();
         readonly IntPtr record;
         readonly Action<int, string, int> notify;
         readonly Label title = new Label { Dock = DockStyle.Top, Height = 22, ForeColor = Color.White };
         readonly FlowLayoutPanel entities = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
-        readonly ListBox recent = new ListBox { Dock = DockStyle.Bottom, Height = 110 };
-        readonly Label status = new Label { Dock = DockStyle.Bottom, Height = 18 };
+        readonly ListBox recent = new ListBox { Dock = DockStyle.Bottom, Height = 110, BackColor = Color.Gainsboro };
+        readonly Label status = new Label { Dock = DockStyle.Bottom, Height = 18, ForeColor = Color.White };
         Model shown;
         string pressed;
         Point pressPoint;
@@ -39,12 +41,13 @@ namespace CaltanorKernel
             BackColor = Color.FromArgb(64, 64, 64);
             Controls.AddRange(new Control[] { entities, title, status, recent });
             Enter += (s, e) => notify(WindowActivated, Engine.Model.FileName, (int)Handle);
+            status.Visible = AppData.Flag(record, AppData.ShowStatusbar);
             ShowModel();
         }
 
         public int Script(string text)
         {
-            Show(text);
+            Note(text);
             int code = Engine.Execute(text);
             ShowModel();
             return code;
@@ -54,7 +57,8 @@ namespace CaltanorKernel
         {
             Command command = Commands.ById(id);
             string name = command != null ? command.Name : id.ToString(CultureInfo.InvariantCulture);
-            Show("#" + id + " " + name);
+            ReceivedIds.Add(id);
+            Note("#" + id + " " + name);
             string buffer = AppData.Text(record, AppData.CommandBuffer);
             if (id == Commands.HandleCommand)
             {
@@ -74,7 +78,7 @@ namespace CaltanorKernel
             return 0;
         }
 
-        public void Show(string line)
+        public void Note(string line)
         {
             AppData.Log(record, line);
             recent.Items.Add(line);
@@ -94,7 +98,8 @@ namespace CaltanorKernel
             base.Refresh();
         }
 
-        // Labels are rebuilt for a new model (after the current mouse event) and relabelled otherwise.
+        // Labels (fixed size, so edits move none) are rebuilt for a new model, after the current mouse
+        // event, and relabelled otherwise.
         void ShowModel()
         {
             title.Text = Engine.Model.FileName.Length > 0 ? Engine.Model.FileName : "(no model)";
@@ -114,7 +119,7 @@ namespace CaltanorKernel
             foreach (Control c in entities.Controls.Cast<Control>().ToList()) c.Dispose();
             foreach (Entity entity in shown.Entities)
             {
-                Label label = new Label { Name = entity.Name, AutoSize = true, Text = Describe(entity), BackColor = Color.Gainsboro, Margin = new Padding(4) };
+                Label label = new Label { Name = entity.Name, Size = new Size(236, 30), AutoEllipsis = true, Text = Describe(entity), BackColor = Color.Gainsboro, Margin = new Padding(4) };
                 label.MouseDown += (s, e) => { if (e.Button == MouseButtons.Left) Press(label.Name, At(label, e)); };
                 label.MouseMove += (s, e) => { if (e.Button == MouseButtons.Left) Drag(At(label, e)); };
                 label.MouseUp += (s, e) => { if (e.Button == MouseButtons.Left) Release(At(label, e)); };
@@ -168,11 +173,11 @@ namespace CaltanorKernel
     {
         public StructureControl()
         {
-            WindowControl.ModelShown += Show;
-            if (WindowControl.Active != null) Show(WindowControl.Active);
+            WindowControl.ModelShown += List;
+            if (WindowControl.Active != null) List(WindowControl.Active);
         }
 
-        void Show(WindowControl window)
+        void List(WindowControl window)
         {
             if (IsDisposed) return;
             Items.Clear();
