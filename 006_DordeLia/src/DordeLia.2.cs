@@ -137,7 +137,7 @@ namespace DordeLia
             ActiproSoftware.UIStudio.Bar.BarButtonCommand trimtrimlineBarButtonCommand = new ActiproSoftware.UIStudio.Bar.BarButtonCommand("Trim", "trim_line", "trim_line", -1);
             ActiproSoftware.UIStudio.Bar.BarButtonCommand trimtrimcornerBarButtonCommand = new ActiproSoftware.UIStudio.Bar.BarButtonCommand("Trim", "trim_corner", "trim_corner", -1);
             ActiproSoftware.UIStudio.Bar.BarButtonCommand trimtrimtopointsBarButtonCommand = new ActiproSoftware.UIStudio.Bar.BarButtonCommand("Trim", "trim_to_2points", "trim_to_2points", -1);
-            ActiproSoftware.UIStudio.Bar.BarButtonCommand trimtrimtopointBarButtonCommand = new ActiproSoftware.UIStudio.Bar.BarButtonCommand("Trim", "trim_to_point", "trimtopoint", -1);
+            ActiproSoftware.UIStudio.Bar.BarButtonCommand trimtrimtopointBarButtonCommand = new ActiproSoftware.UIStudio.Bar.BarButtonCommand("Trim", "trim_to_point", "trim_to_point", -1);
             ActiproSoftware.UIStudio.Bar.BarButtonCommand trimtrimtoboundaryBarButtonCommand = new ActiproSoftware.UIStudio.Bar.BarButtonCommand("Trim", "trim_to_boundary", "trim_to_boundary", -1);
             ActiproSoftware.UIStudio.Bar.BarButtonCommand transformationmattransldefxyzBarButtonCommand = new ActiproSoftware.UIStudio.Bar.BarButtonCommand("Transformation", "mat_transldefxyz", "mat_transldefxyz", -1);
             ActiproSoftware.UIStudio.Bar.BarButtonCommand transformationmattransldefBarButtonCommand = new ActiproSoftware.UIStudio.Bar.BarButtonCommand("Transformation", "mat_transldef", "mat_transldef", -1);
@@ -1285,7 +1285,7 @@ namespace DordeLia
             // trimtrimtopointBarButtonCommand
             // 
             trimtrimtopointBarButtonCommand.Image = ((System.Drawing.Image)(resources.GetObject("trimtrimtopointBarButtonCommand.Image")));
-            trimtrimtopointBarButtonCommand.Text = "trimtopoint";
+            trimtrimtopointBarButtonCommand.Text = "trim_to_point";
             trimtrimtopointBarButtonCommand.ToolTipText = "Trim to point";
             // 
             // trimtrimtoboundaryBarButtonCommand

@@ -276,6 +276,7 @@ namespace DordeLia
             }
             else
             {
+                m_NrOfDocumentWindows -= 1;
                 eventArgs = new DordeLiaNotificationEventArgs(DordeLiaNotificationType.CaltanorWindowDeleted, "", 0);
                 OnCaltanorMdiNotification(eventArgs);
             }
@@ -426,6 +427,10 @@ namespace DordeLia
                 case CaltanorWindowNotificationType.CURSOR_CALLBACK:
                 case CaltanorWindowNotificationType.CMD_LINE_ANSWER:
                    break;
+                default:
+                    eventArgs = new DordeLiaNotificationEventArgs((DordeLiaNotificationType)e.NotificationType, e.StringInfo, e.IntInfo);
+                    OnCaltanorMdiNotification(eventArgs);
+                    break;
                    
               }
         }

@@ -20,7 +20,7 @@ namespace DordeLia
 		/// </summary>
 		private const int WM_NOTIFY = 0x4E;
 		private const int WM_COMMAND = 0x111;
-		private const int CMD_HANDLECOMMAND = 0xEE6;
+		private const int CMD_HANDLECOMMAND = 0xEDE;
 		private const int WM_KEYDOWN = 0x100;
 		private const int WM_KEYUP = 0x101;
 		private const int WM_CHAR = 0x102;
