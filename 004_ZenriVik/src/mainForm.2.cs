@@ -100,7 +100,7 @@ namespace ZenriVik
                             {
                                 if (m_CaltanorAppData.Language[0] == 'd') //German
                                 {
-                                    button.Text = "Zuletzt geöffente Dateien";
+                                    button.Text = "Zuletzt geöffnete Dateien";
                                 }
                                 else if (m_CaltanorAppData.Language[0] == 'k') //Korean
                                 {

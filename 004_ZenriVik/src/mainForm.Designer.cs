@@ -256,7 +256,7 @@ namespace ZenriVik
 
 				CaltanorWindowDotNet.CommandInfoDef commandInfo;
 
-                if (m_CaltanorAppData.CommandNameInformation.TryGetValue(button.Tag.ToString(), out commandInfo))
+                if (m_CaltanorAppData.CommandNameInformation.TryGetValue(buttonTag, out commandInfo))
 				{
 					dordeLia.HandleCaltanorCommand(commandInfo.CommandID);
 					return;
@@ -277,22 +277,22 @@ namespace ZenriVik
 			{
 				if (button.Tag.ToString() == "HomeURL")
 				{
-					System.Diagnostics.Process.Start(m_CaltanorAppData.ApplicationUrl);
+					Help.ShowHelp(this, m_CaltanorAppData.ApplicationUrl);
 				}
 				else if (button.Tag.ToString() == "FAQURL")
 				{
 					if (m_CaltanorAppData.Language == "de")
 					{
-						System.Diagnostics.Process.Start("http://www.ralrenix.example/html/faqs_de.html");
+						Help.ShowHelp(this, "http://www.ralrenix.example/html/faqs_de.html");
 					}
 					else
 					{
-						System.Diagnostics.Process.Start("http://www.ralrenix.example/html/faqs_en.html");
+						Help.ShowHelp(this, "http://www.ralrenix.example/html/faqs_en.html");
 					}
 				}
 				else
 				{
-					System.Diagnostics.Process.Start(button.Tag.ToString());
+					Help.ShowHelp(this, button.Tag.ToString());
 				}
 			}
 		}
