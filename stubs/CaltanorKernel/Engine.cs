@@ -1,5 +1,6 @@
 // Stand-in for the native engine (not the real one): the script interpreter shared by batch
-// sessions and engine windows, as ../../../shared/design.md describes it, no more.
+// sessions and engine windows: it runs `;`-separated statements (open/import, edit,
+// get_information_string), records every statement and answers any other with 0, no more.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -63,8 +63,7 @@ public static unsafe partial class Module1
 
     public static void CaltanorSetActiveWindow(HWND__* window)
     {
-        WindowControl.Active = Window(window);
-        WindowControl.Active.Focus();
+        Window(window).Activate();
     }
 
     public static void CaltanorRefreshWindow(HWND__* window) { Window(window).Refresh(); }

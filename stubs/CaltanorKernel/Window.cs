@@ -1,7 +1,8 @@
 // Stand-in for the native engine (not the real one): an engine window, a WinForms control placed
 // into its parent by handle. It shows the model name, one clickable label per entity and the last
 // commands received; pressing, dragging and releasing the mouse on a label raise
-// LeftMouseButtonDown / Drag / Up synchronously on the UI thread.
+// LeftMouseButtonDown / Drag / Up synchronously on the UI thread. Their positions are in the model's
+// window frame: a ui_ element's label top-left stands for its par3/par4, read at the press.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -20,6 +21,14 @@ namespace CaltanorKernel
         public static WindowControl Active;
         public static event Action<WindowControl> ModelShown;
 
+        /// <summary>Makes this the active window; the structure editor lists its model.</summary>
+        public void Activate()
+        {
+            Active = this;
+            Focus();
+            ModelShown?.Invoke(this);
+        }
+
         public readonly Engine Engine;
         public readonly List<int> ReceivedIds = new List<int>();
         readonly IntPtr record;
@@ -31,6 +40,7 @@ namespace CaltanorKernel
         Model shown;
         string pressed;
         Point pressPoint;
+        Size frame;
 
         public WindowControl(IntPtr record, Action<int, string, int> notify)
         {
@@ -142,6 +152,7 @@ namespace CaltanorKernel
         {
             pressed = name;
             pressPoint = at;
+            frame = Frame(name);
             notify(LeftMouseButtonDown, Position(at), 0);
         }
 
@@ -162,13 +173,27 @@ namespace CaltanorKernel
             notify(LeftMouseButtonUp, info, 0);
         }
 
+        // From the label's place in this window to the ui_ element's place in the model's frame.
+        Size Frame(string name)
+        {
+            Entity entity = Engine.Model.Find(name);
+            Control label = entities.Controls[name];
+            double x, y;
+            if (entity == null || label == null || entity.Parameters.Count < 4 || !entity.Parameters[0].StartsWith("ui_")
+                || !double.TryParse(entity.Parameters[2], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
+                || !double.TryParse(entity.Parameters[3], NumberStyles.Float, CultureInfo.InvariantCulture, out y))
+                return Size.Empty;
+            return new Size((int)x - entities.Left - label.Left, (int)y - entities.Top - label.Top);
+        }
+
         string Position(Point at)
         {
+            at += frame;
             return string.Format(CultureInfo.InvariantCulture, "ObjectName={0};WinPosX={1};WinPosY={2}", pressed, Math.Max(0, at.X), Math.Max(0, at.Y));
         }
     }
 
-    /// <summary>The structure editor: the entities of the model last shown by an engine window.</summary>
+    /// <summary>The structure editor: the entities of the model last shown by an engine window or of the window made active.</summary>
     public sealed class StructureControl : ListBox
     {
         public StructureControl()

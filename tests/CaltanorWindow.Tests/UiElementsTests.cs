@@ -49,6 +49,7 @@ public class UiElementsTests : IDisposable
 
     void Drag(string entity, int dx, int dy)
     {
+        Application.DoEvents();                  // the labels of a model just opened
         window.Press(entity, new Point(100, 100));
         window.Drag(new Point(100 + dx / 2, 100 + dy / 2));
         window.Drag(new Point(100 + dx, 100 + dy));
@@ -112,8 +113,11 @@ public class UiElementsTests : IDisposable
         Click("buttRotate");
         Click("buttRotate");
         Assert.Equal(new[] { 3749, 3740, 3740, 3742, 3742 }, window.ReceivedIds.Where(id => id != 3748));
-        Drag("imgLogo", 60, 30);
-        Assert.Equal(new[] { "70", "40" }, Parameters("imgLogo").Skip(2).Take(2));
+        Drag("imgLogo", 100, 40);
+        Drag("imgLogo", 50, 20);                 // from where the first drag left it
+        Assert.Equal(new[] { "160", "70" }, Parameters("imgLogo").Skip(2).Take(2));
+        Drag("imgLogo", -60, -30);
+        Assert.Equal(new[] { "100", "40" }, Parameters("imgLogo").Skip(2).Take(2));
         Click("buttMinimize");
         Assert.Equal(FormWindowState.Minimized, form.WindowState);
         Click("buttOff");
@@ -160,6 +164,9 @@ public class UiElementsTests : IDisposable
         Assert.Single(messages);
         Assert.Equal(3715, window.ReceivedIds.Last());
         Assert.Equal("80", window.Engine.Model.Variables["v_length"]);
+        int lengthEdits = window.Engine.ReceivedCommands.Count(c => c.StartsWith("edit(v_length"));
+        Drag("dragArrow", 0, -30);               // up: ignored, no length edit
+        Assert.Equal(lengthEdits, window.Engine.ReceivedCommands.Count(c => c.StartsWith("edit(v_length")));
     }
 
     [Fact]

@@ -192,6 +192,15 @@ public class DordeLiaTests : IDisposable
         Assert.True(Got(DordeLiaNotificationType.ModelnameChanged, "Document1.caltanor"));
         Drop(Selected, model, 8, "OnDragDrop");
         Assert.Contains(Engine(Selected).Engine.ReceivedCommands, c => c.StartsWith("comp_load2pos(") && c.Contains(model));
+
+        // The structure editor follows the selected document.
+        string dropped = Selected.Text;
+        Application.DoEvents();
+        ListBox structure = (ListBox)Structure.Controls[0];
+        Tab("Document2.caltanor").PerformClick();
+        Assert.Empty(structure.Items);
+        Tab(dropped).PerformClick();
+        Assert.Equal(new object[] { "cube" }, structure.Items.Cast<object>());
     }
 
     [Fact]
