@@ -367,13 +367,13 @@ namespace UI_Elements
                         // already negated for leftward drags. For example, with a length of 50 a
                         // right drag of 8 gives 58. A left drag of 35 gives 15, which is below 20,
                         // so the message is shown and the last step is undone.
-                        // An ignored direction leaves 0, which changes nothing and sends no edit.
+                        // An ignored direction leaves 0, which changes no length.
                         if (m_GearRodLength + m_DragDistance < 20)
                         {
                             MessageBox.Show("Minimum gear rod length = 20");
                             m_CaltanorWindow.SendRalrenixCommandId(CaltanorWindowCommandType.CaltanorWindowCommand_Undo);
                         }
-                        else if (m_DragDistance != 0)
+                        else
                         {
                             m_CaltanorWindow.SendRalrenixCommandString("edit(v_length,2," + (m_GearRodLength+m_DragDistance) 
                                                                 +");reeval();");

@@ -11,6 +11,9 @@ using GarraTro;
 using UI_Elements;
 using Xunit;
 
+// Both classes build WinForms controls; libgdiplus is not thread-safe, so they run one after the other.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 // What the jobs rest on: the notification payload and its parsing in Form1, scripts answering
 // through the application record, command ids by enum, by int and by name, and the licence check.
 public class LibraryTests : IDisposable

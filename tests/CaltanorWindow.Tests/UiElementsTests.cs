@@ -165,8 +165,9 @@ public class UiElementsTests : IDisposable
         Assert.Equal(3715, window.ReceivedIds.Last());
         Assert.Equal("80", window.Engine.Model.Variables["v_length"]);
         int lengthEdits = window.Engine.ReceivedCommands.Count(c => c.StartsWith("edit(v_length"));
-        Drag("dragArrow", 0, -30);               // up: ignored, no length edit
-        Assert.Equal(lengthEdits, window.Engine.ReceivedCommands.Count(c => c.StartsWith("edit(v_length")));
+        Drag("dragArrow", 0, -30);               // up: ignored, the release sends the same length
+        Assert.Equal("80", window.Engine.Model.Variables["v_length"]);
+        Assert.Equal(new[] { "edit(v_length,2,80)" }, window.Engine.ReceivedCommands.Where(c => c.StartsWith("edit(v_length")).Skip(lengthEdits));
     }
 
     [Fact]
