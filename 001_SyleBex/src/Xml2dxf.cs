@@ -642,11 +642,10 @@ namespace SyleBex
 
                     }
                     // A backwards text is anchored one box width from txt_ll, along the rotated
-                    // baseline.
+                    // baseline, and also one box height up when it is upside down as well.
                     if (mirr.Contains("y")) {
                         txtEntity.Style.IsBackwards = true;
-                        txtEntity.TransformMe(new TransformConfig(), Transformation4D.RotateZ(degreeToRad(a)));
-                        var v = new Vector2D(txtEntity.BoxWidth, 0);
+                        var v = new Vector2D(txtEntity.BoxWidth, mirr.Contains("x") ? txtEntity.BoxHeight : 0);
                         v = rotateVector2D(v, degreeToRad(a));
                         txtEntity.AlignmentPoint1 = new Point3D(v.X + txtLL.X, v.Y + txtLL.Y, txtLL.Z);
                     }

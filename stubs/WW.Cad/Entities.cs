@@ -68,13 +68,6 @@ namespace WW.Cad.Model.Entities
         public double BoxHeight => Height;
         public double BoxWidth => Text.Length * 0.6 * EmPerHeight * Height;
 
-        public void TransformMe(TransformConfig config, Matrix4D transform)
-        {
-            Vector3D direction = transform.Transform(new Vector3D(Cos(Rotation), Sin(Rotation), 0));
-            AlignmentPoint1 = transform.Transform(AlignmentPoint1);
-            Rotation = Atan2(direction.Y, direction.X);
-        }
-
         /// <summary>Point (u, v) of the text box in box units, mirrored as the style says.</summary>
         internal Point3D Corner(double u, double v)
         {

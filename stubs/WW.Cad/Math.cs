@@ -44,18 +44,6 @@ namespace WW.Math
     {
         internal readonly double[] M;
         internal Matrix4D(params double[] m) { M = m; }
-        internal Point3D Transform(Point3D p) => new Point3D(
-            M[0] * p.X + M[1] * p.Y + M[2] * p.Z + M[3],
-            M[4] * p.X + M[5] * p.Y + M[6] * p.Z + M[7],
-            M[8] * p.X + M[9] * p.Y + M[10] * p.Z + M[11]);
-        internal Vector3D Transform(Vector3D v) => new Vector3D(
-            M[0] * v.X + M[1] * v.Y + M[2] * v.Z, M[4] * v.X + M[5] * v.Y + M[6] * v.Z, M[8] * v.X + M[9] * v.Y + M[10] * v.Z);
-    }
-
-    public static class Transformation4D
-    {
-        public static Matrix4D RotateZ(double angle) =>
-            new Matrix4D(Cos(angle), -Sin(angle), 0, 0, Sin(angle), Cos(angle), 0, 0, 0, 0, 1, 0);
     }
 
     public class Bounds3D

@@ -61,8 +61,6 @@ namespace WW.Cad.Model
         public static readonly Color White = new Color(false, 7);
     }
 
-    public class TransformConfig { }
-
     public class DxfExtendedData
     {
         internal readonly DxfAppId AppId;

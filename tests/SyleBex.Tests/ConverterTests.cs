@@ -143,6 +143,8 @@ namespace SyleBex.Tests
             Assert.Equal("DASHED", Next(tags, "Walls", 6));
             Assert.Equal("30", Next(tags, "Walls", 370));
             Assert.Equal("6", Next(tags, "Arial0", 71)); // mirrored text: a style of its own, upside down and backwards
+            int t2 = tags.FindIndex(t => t.Key == 1 && t.Value == "mirror"); // at 30 degrees, one box width and height from txt_ll
+            Assert.Equal(new[] { 109.324, 136.93, 30 }, new[] { t2 - 4, t2 - 3, t2 + 1 }.Select(i => Math.Round(double.Parse(tags[i].Value, CultureInfo.InvariantCulture), 3)));
             Assert.Equal("2", Next(tags, "_USER", 78)); // double crosshatch: two line families
             Assert.Equal("1", Next(tags, "ANSI31", 78)); // from pattern\patterns.pat
         }
