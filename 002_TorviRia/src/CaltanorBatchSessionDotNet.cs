@@ -1309,7 +1309,7 @@ namespace TorviRia
         }
 
         /// <summary>
-        /// The name goes to native code as an ANSI copy in unmanaged memory. StringToHGlobalAnsi
+        /// The name goes to native code as an ANSI copy in unmanaged memory, freed after the call. StringToHGlobalAnsi
         /// returns zero for a null string, so a null name yields 3628 without a native call, the
         /// same code as a missing session.
         /// </summary>
@@ -1322,6 +1322,7 @@ namespace TorviRia
                 if (ptr != null)
                 {
                     result = NativeCalls.EnableFileLog(this.m_NativeCaltanorBatchSession, ptr);
+                    Marshal.FreeHGlobal((IntPtr)ptr);
                 }
                 else
                 {
@@ -1419,6 +1420,7 @@ namespace TorviRia
                 if (ptr != null)
                 {
                     result = NativeCalls.WriteToLog(this.m_NativeCaltanorBatchSession, ptr);
+                    Marshal.FreeHGlobal((IntPtr)ptr);
                 }
                 else
                 {
@@ -1441,6 +1443,7 @@ namespace TorviRia
                 if (ptr != null)
                 {
                     result = NativeCalls.InitializeExternalAccess(this.m_NativeCaltanorBatchSession, ptr);
+                    Marshal.FreeHGlobal((IntPtr)ptr);
                 }
                 else
                 {
@@ -1509,6 +1512,7 @@ namespace TorviRia
                 if (ptr != null)
                 {
                     result = NativeCalls.ExecuteCommand(this.m_NativeCaltanorBatchSession, ptr);
+                    Marshal.FreeHGlobal((IntPtr)ptr);
                 }
                 else
                 {

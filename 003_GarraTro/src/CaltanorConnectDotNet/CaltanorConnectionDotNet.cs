@@ -158,7 +158,9 @@ public unsafe class CaltanorConnectionDotNet: System.IDisposable
 			sbyte* ptr = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(logfileName).ToPointer();
 			if (ptr != null)
 			{
-				return Module1.enableLocalFileLog(m_NativeCaltanorConnection, ptr);
+				int result = Module1.enableLocalFileLog(m_NativeCaltanorConnection, ptr);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr);
+				return result;
 			}
 			// 3628 is this wrapper's only locally produced status. Every other value comes from
 			// the native call.
@@ -228,7 +230,9 @@ public unsafe class CaltanorConnectionDotNet: System.IDisposable
 			sbyte* ptr = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(connectionString).ToPointer();
 			if (ptr != null)
 			{
-				return Module1.connectLocalCaltanorBatchSession(m_NativeCaltanorConnection, ptr);
+				int result = Module1.connectLocalCaltanorBatchSession(m_NativeCaltanorConnection, ptr);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr);
+				return result;
 			}
 			return 3628;
 		}
@@ -249,19 +253,30 @@ public unsafe class CaltanorConnectionDotNet: System.IDisposable
 			sbyte* ptr2 = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(user).ToPointer();
 			if (ptr2 == null)
 			{
+				System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr);
 				return 3628;
 			}
 			sbyte* ptr3 = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(password).ToPointer();
 			if (ptr3 == null)
 			{
+				System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr2);
 				return 3628;
 			}
 			sbyte* ptr4 = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(connectionString).ToPointer();
 			if (ptr4 == null)
 			{
+				System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr2);
+				System.Runtime.InteropServices.Marshal.ZeroFreeGlobalAllocAnsi((System.IntPtr)ptr3);
 				return 3628;
 			}
-			return Module1.connectRemoteCaltanorBatchSession(m_NativeCaltanorConnection, ptr, ptr2, ptr3, ptr4);
+			int result = Module1.connectRemoteCaltanorBatchSession(m_NativeCaltanorConnection, ptr, ptr2, ptr3, ptr4);
+			System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr);
+			System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr2);
+			System.Runtime.InteropServices.Marshal.ZeroFreeGlobalAllocAnsi((System.IntPtr)ptr3);
+			System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr4);
+			return result;
 		}
 		return 3628;
 	}
@@ -278,14 +293,21 @@ public unsafe class CaltanorConnectionDotNet: System.IDisposable
 			sbyte* ptr2 = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(user).ToPointer();
 			if (ptr2 == null)
 			{
+				System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr);
 				return 3628;
 			}
 			sbyte* ptr3 = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(password).ToPointer();
 			if (ptr3 == null)
 			{
+				System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr2);
 				return 3628;
 			}
-			return Module1.connectCaltanorServer(m_NativeCaltanorConnection, ptr, ptr2, ptr3);
+			int result = Module1.connectCaltanorServer(m_NativeCaltanorConnection, ptr, ptr2, ptr3);
+			System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr);
+			System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr2);
+			System.Runtime.InteropServices.Marshal.ZeroFreeGlobalAllocAnsi((System.IntPtr)ptr3);
+			return result;
 		}
 		return 3628;
 	}
@@ -317,7 +339,9 @@ public unsafe class CaltanorConnectionDotNet: System.IDisposable
 			sbyte* ptr = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(command).ToPointer();
 			if (ptr != null)
 			{
-				return Module1.executeSessionCommand(m_NativeCaltanorConnection, ptr);
+				int result = Module1.executeSessionCommand(m_NativeCaltanorConnection, ptr);
+				System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)ptr);
+				return result;
 			}
 			return 3628;
 		}
