@@ -394,6 +394,7 @@ namespace ZenriVik
                 // only runs when this key is missing or reading it throws.
                 RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\ComDlg32\\OpenSaveMRU\\caltanor");
                 if (key != null)
+                using (key)
                 {
                     // MRUList holds one character per entry, in most-recent-first order; each
                     // character is itself the value name of a stored path. A missing MRUList value
@@ -420,8 +421,8 @@ namespace ZenriVik
                             ((PopupMenu)SUB_MNU_RECENT.Popup).Items.Add(btn);
                         }
                     }
-                    // The key is only closed on the success path; an exception before this line
-                    // leaves it open.
+                    // The key is closed here on the success path, and by the using block when the loop
+                    // throws.
                     key.Close();
                     return;
                 }
