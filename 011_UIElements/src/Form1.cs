@@ -26,7 +26,7 @@ namespace UI_Elements
         private bool m_DragOperation;
 
         /// <summary>
-        /// en-US makes numbers from the engine parse with '.' as the decimal point, whatever the
+        /// en-US makes numbers from and to the engine use '.' as the decimal point, whatever the
         /// user's locale.
         /// </summary>
         private System.Globalization.CultureInfo m_Format;
@@ -54,17 +54,17 @@ namespace UI_Elements
         private bool m_AssembleMode;
         private bool m_DesignMode;
 
-        public ushort m_MouseXPosition;
-        public ushort m_MouseYPosition;
+        public int m_MouseXPosition;
+        public int m_MouseYPosition;
 
-        public ushort m_LogoImageOriginX;
-        public ushort m_LogoImageOriginY;
+        public int m_LogoImageOriginX;
+        public int m_LogoImageOriginY;
 
         /// <summary>
         /// Offset from the logo origin to the press point, in window coordinates.
         /// </summary>
-        public ushort m_LogoImageOffsetOrigin2MouseDownX;
-        public ushort m_LogoImageOffsetOrigin2MouseDownY;
+        public int m_LogoImageOffsetOrigin2MouseDownX;
+        public int m_LogoImageOffsetOrigin2MouseDownY;
 
         //Lambo Model Vars
         private bool m_ColorMenuOpened;
@@ -270,18 +270,17 @@ namespace UI_Elements
 
                             //Find origin of imgLogo
                             m_CaltanorWindow.SendRalrenixCommandString("get_information_string(calc(imgLogo.par3,0))");
-                            // ResultString must hold a whole number in 0..65535, or
-                            // Convert.ToUInt16 throws.
-                            m_LogoImageOriginX = Convert.ToUInt16(m_CaltanorAppData.ResultString, m_Format);
+                            // ResultString must hold a whole number, or Convert.ToInt32 throws.
+                            m_LogoImageOriginX = Convert.ToInt32(m_CaltanorAppData.ResultString, m_Format);
                             m_CaltanorWindow.SendRalrenixCommandString("get_information_string(calc(imgLogo.par4,0))");
-                            m_LogoImageOriginY = Convert.ToUInt16(m_CaltanorAppData.ResultString, m_Format);
+                            m_LogoImageOriginY = Convert.ToInt32(m_CaltanorAppData.ResultString, m_Format);
 
                             //Find Mouse position when button-down
                             GetWindowsCoordiatesFromNotificationString(e.StringInfo, out m_MouseXPosition, out m_MouseYPosition);
 
                             //Calculate offset between logo image center and mouse position                            
-                            m_LogoImageOffsetOrigin2MouseDownX = (ushort)(m_MouseXPosition - m_LogoImageOriginX);
-                            m_LogoImageOffsetOrigin2MouseDownY = (ushort)(m_MouseYPosition - m_LogoImageOriginY);
+                            m_LogoImageOffsetOrigin2MouseDownX = m_MouseXPosition - m_LogoImageOriginX;
+                            m_LogoImageOffsetOrigin2MouseDownY = m_MouseYPosition - m_LogoImageOriginY;
                                                             
                             break;
 
@@ -360,8 +359,8 @@ namespace UI_Elements
                     if(m_DragOperation == true && m_LoadedCaltanorModelName == "GearRod.caltanor")
                     {
                         //hard updating rightArrowPoint and leftArrowPoint (totally decided by outter metal cone)
-                        m_CaltanorWindow.SendRalrenixCommandString("edit(rightArrowPoint,3,"+m_RightArrowPointValue.ToString()+");");
-                        m_CaltanorWindow.SendRalrenixCommandString("edit(leftArrowPoint,3,"+m_LeftArrowPointValue.ToString()+");");
+                        m_CaltanorWindow.SendRalrenixCommandString("edit(rightArrowPoint,3,"+m_RightArrowPointValue.ToString(m_Format)+");");
+                        m_CaltanorWindow.SendRalrenixCommandString("edit(leftArrowPoint,3,"+m_LeftArrowPointValue.ToString(m_Format)+");");
 
                         // m_DragDistance still holds the last value from the mouse-move handler,
                         // already negated for leftward drags. For example, with a length of 50 a
@@ -375,7 +374,7 @@ namespace UI_Elements
                         }
                         else
                         {
-                            m_CaltanorWindow.SendRalrenixCommandString("edit(v_length,2," + (m_GearRodLength+m_DragDistance) 
+                            m_CaltanorWindow.SendRalrenixCommandString("edit(v_length,2," + (m_GearRodLength+m_DragDistance).ToString(m_Format) 
                                                                 +");reeval();");
                             // m_GearRodLength is only advanced after v_length has been written, so
                             // the two stay equal. On the rejected path both keep the old length.
@@ -747,14 +746,14 @@ namespace UI_Elements
                                 if(m_SelectedObject == "dimLeft")
                                 {
                                     //Left Drill Base CS on the left side of gear rod plane CS
-                                    m_CaltanorWindow.SendRalrenixCommandString("edit(leftDrillBase,3,"+InputValue
+                                    m_CaltanorWindow.SendRalrenixCommandString("edit(leftDrillBase,3,"+InputValue.ToString(m_Format)
                                                                 +");reeval();");
                                     m_LeftDrillBaseValue = InputValue;                                                                    
                                 }
                                 else
                                 {
                                     //Right Drill Base CS on the right side of gear rod plane CS
-                                    m_CaltanorWindow.SendRalrenixCommandString("edit(rightDrillBase,3,-"+InputValue
+                                    m_CaltanorWindow.SendRalrenixCommandString("edit(rightDrillBase,3,-"+InputValue.ToString(m_Format)
                                                                     +");reeval();");
                                     m_RightDrillBaseValue = InputValue;                                    
                                 }
@@ -784,6 +783,10 @@ namespace UI_Elements
 
                                 m_CaltanorWindow.SendRalrenixCommandString("open(\"" + m_ModelPath + "SwitchPlate.caltanor\");");
                                 m_LoadedCaltanorModelName = "SwitchPlate.caltanor";
+                                // The model opens with its buttons off, its switches at 0 and the slider at 50%.
+                                m_IsButton1On = m_IsButton2On = false;
+                                m_Switch1Value = m_Switch2Value = m_Switch3Value = 0;
+                                m_SliderValue = 5;
 
                                 //clear menu flags
                                 m_ModelMenuOpened = false;
@@ -804,6 +807,10 @@ namespace UI_Elements
 
                                 m_CaltanorWindow.SendRalrenixCommandString("open(\"" + m_ModelPath + "PokeGame.caltanor\");");
                                 m_LoadedCaltanorModelName = "PokeGame.caltanor";
+                                // The model opens with white bricks placed horizontally, so transposing is off.
+                                m_WhitePokeColor = m_HorzontalOrientation = true;
+                                m_YellowPokeColor = m_BluePokeColor = m_VerticalOrientation = false;
+                                m_CaltanorWindow.SendRalrenixCommandString("enable_comp_transposing(false);");
 
                                 //clear menu flags
                                 m_ModelMenuOpened = false;
@@ -1024,14 +1031,14 @@ namespace UI_Elements
 
                                 // This edit only moves the arrow as a live preview; the rod length
                                 // itself is written on mouse-up.
-                                m_CaltanorWindow.SendRalrenixCommandString("edit(leftArrowPoint,3,"+(m_LeftArrowPointValue+m_DragDistance)
+                                m_CaltanorWindow.SendRalrenixCommandString("edit(leftArrowPoint,3,"+(m_LeftArrowPointValue+m_DragDistance).ToString(m_Format)
                                     +");reeval_entity(leftArrowPoint);reeval_entity(dragArrow);");
                                 m_CaltanorWindow.SendRalrenixCommandId(CaltanorWindowCommandType.CaltanorWindowCommand_Update);
                             }
                             //catch dragAngleValue=360 when it's actually 0
                             else if ((m_DragAngle > 340 && m_DragAngle <= 360) || (m_DragAngle >= 0 && m_DragAngle <= 20))
                             {
-                                m_CaltanorWindow.SendRalrenixCommandString("edit(rightArrowPoint,3,"+(m_RightArrowPointValue+m_DragDistance)
+                                m_CaltanorWindow.SendRalrenixCommandString("edit(rightArrowPoint,3,"+(m_RightArrowPointValue+m_DragDistance).ToString(m_Format)
                                     +");reeval_entity(rightArrowPoint);reeval_entity(dragArrow);");
                                 m_CaltanorWindow.SendRalrenixCommandId(CaltanorWindowCommandType.CaltanorWindowCommand_Update);
                             }
@@ -1150,10 +1157,10 @@ namespace UI_Elements
         }
 
         /// <summary>
-        /// Window coordinates must be whole numbers in 0..65535; a negative value such as "-3"
-        /// makes Convert.ToUInt16 throw OverflowException.
+        /// Window coordinates must be whole numbers; they are negative left of or above the window,
+        /// e.g. while the logo is dragged past its edge.
         /// </summary>
-        private int GetWindowsCoordiatesFromNotificationString(string notificationString, out ushort xPos, out ushort yPos)
+        private int GetWindowsCoordiatesFromNotificationString(string notificationString, out int xPos, out int yPos)
         {
             //Answers are in window coordinate, Not Screen coordinate
             xPos = 0;
@@ -1166,12 +1173,12 @@ namespace UI_Elements
                 {
                     if (item.Contains("WinPosX="))
                     {
-                        xPos = Convert.ToUInt16((item.Replace("WinPosX=", "")), m_Format);
+                        xPos = Convert.ToInt32((item.Replace("WinPosX=", "")), m_Format);
                     }
 
                     if (item.Contains("WinPosY="))
                     {
-                        yPos = Convert.ToUInt16(item.Replace("WinPosY=", ""), m_Format);
+                        yPos = Convert.ToInt32(item.Replace("WinPosY=", ""), m_Format);
                     }
                 }
 

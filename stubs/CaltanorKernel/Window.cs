@@ -189,7 +189,7 @@ namespace CaltanorKernel
         string Position(Point at)
         {
             at += frame;
-            return string.Format(CultureInfo.InvariantCulture, "ObjectName={0};WinPosX={1};WinPosY={2}", pressed, Math.Max(0, at.X), Math.Max(0, at.Y));
+            return string.Format(CultureInfo.InvariantCulture, "ObjectName={0};WinPosX={1};WinPosY={2}", pressed, at.X, at.Y);
         }
     }
 

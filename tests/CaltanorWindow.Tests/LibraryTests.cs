@@ -48,7 +48,7 @@ public class LibraryTests : IDisposable
         Engine.Drag(new Point(-20, 50));
         Engine.Release(new Point(40, 50));
         Assert.Equal(new[] { "ObjectName=slider1;WinPosX=10;WinPosY=50", "ObjectName=slider1;WinPosX=10;WinPosY=20;EntCSAng=90;EntCSDist=30",
-            "ObjectName=slider1;WinPosX=0;WinPosY=50;EntCSAng=180;EntCSDist=30", "ObjectName=slider1;WinPosX=40;WinPosY=50" }, seen.Select(e => e.StringInfo));
+            "ObjectName=slider1;WinPosX=-20;WinPosY=50;EntCSAng=180;EntCSDist=30", "ObjectName=slider1;WinPosX=40;WinPosY=50" }, seen.Select(e => e.StringInfo));
         Assert.Equal(new[] { (int)CaltanorWindowNotificationType.CaltanorWindowNotification_Button_mouse_down, (int)CaltanorWindowNotificationType.CaltanorWindowNotification_Button_mouse_moving,
             (int)CaltanorWindowNotificationType.LeftMouseButtonDrag, (int)CaltanorWindowNotificationType.CALTANOR_WIN_NOTIFY_LMB_BTNUP }, seen.Select(e => (int)e.NotificationType));
         using (Form1 form = new Form1())
@@ -56,7 +56,7 @@ public class LibraryTests : IDisposable
             object[] name = { seen[2].StringInfo, null }, angle = { seen[2].StringInfo, null, null }, position = { seen[1].StringInfo, null, null };
             Assert.Equal(new[] { 0, 0, 0 }, new[] { Parse(form, "GetObjectNameFromNotificationString", name),
                 Parse(form, "GetDragAngleDistFromNotificationString", angle), Parse(form, "GetWindowsCoordiatesFromNotificationString", position) });
-            Assert.Equal(new object[] { "slider1", 180f, 30f, (ushort)10, (ushort)20 }, new[] { name[1], angle[1], angle[2], position[1], position[2] });
+            Assert.Equal(new object[] { "slider1", 180f, 30f, 10, 20 }, new[] { name[1], angle[1], angle[2], position[1], position[2] });
             Assert.Equal(new[] { -1, -1, -1 }, new[] { Parse(form, "GetObjectNameFromNotificationString", new object[] { "WinPosX=3", null }),
                 Parse(form, "GetDragAngleDistFromNotificationString", new object[] { "EntCSAng=3", null, null }),
                 Parse(form, "GetWindowsCoordiatesFromNotificationString", new object[] { "WinPosX=3", null, null }) });

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -118,6 +119,9 @@ public class UiElementsTests : IDisposable
         Assert.Equal(new[] { "160", "70" }, Parameters("imgLogo").Skip(2).Take(2));
         Drag("imgLogo", -60, -30);
         Assert.Equal(new[] { "100", "40" }, Parameters("imgLogo").Skip(2).Take(2));
+        Drag("imgLogo", -160, -70);              // past the window's top-left corner
+        Drag("imgLogo", 10, 20);                 // from there: its origin is read back negative
+        Assert.Equal(new[] { "-50", "-10" }, Parameters("imgLogo").Skip(2).Take(2));
         Click("buttMinimize");
         Assert.Equal(FormWindowState.Minimized, form.WindowState);
         Click("buttOff");
@@ -168,6 +172,11 @@ public class UiElementsTests : IDisposable
         Drag("dragArrow", 0, -30);               // up: ignored, the release sends the same length
         Assert.Equal("80", window.Engine.Model.Variables["v_length"]);
         Assert.Equal(new[] { "edit(v_length,2,80)" }, window.Engine.ReceivedCommands.Where(c => c.StartsWith("edit(v_length")).Skip(lengthEdits));
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");  // a decimal comma
+        try { Drag("dragArrow", 30, -4); }                        // right, 30.27 long
+        finally { CultureInfo.CurrentCulture = culture; }
+        Assert.Equal("110.27", window.Engine.Model.Variables["v_length"]);
     }
 
     [Fact]
