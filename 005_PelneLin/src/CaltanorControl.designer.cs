@@ -268,8 +268,7 @@ namespace PelneLin
                     }
                     return 0;
                 }
-                DownloadDataInBackgroundASync(url, forceDownload);
-                return 0;
+                return DownloadDataInBackgroundASync(url, forceDownload);
             }
             #endregion
 
@@ -289,7 +288,7 @@ namespace PelneLin
                    new DownloadProgressChangedEventHandler(DownloadProgressCallback);
                 if (forceDownload)
                 {
-                    url = new Uri(address + "?t=" + DateTime.Now.Ticks.ToString());
+                    url = new Uri(address + (address.Contains("?") ? "&t=" : "?t=") + DateTime.Now.Ticks.ToString());
                 }
                 else
                 {
@@ -330,6 +329,17 @@ namespace PelneLin
                 CaltanorWindowDotNet.CommandInfoDef cmdInfoText;
 
                 PelneLinNotificationEventArgs ea = new PelneLinNotificationEventArgs();
+                if (args.Error != null || args.Cancelled)
+                {
+                    // A failed or cancelled download leaves no file to open or to take as cached.
+                    File.Delete(m_FilePathNameToLoad);
+                    m_CaltanorAppData.ErrorString = args.Cancelled ? "download cancelled" : args.Error.Message;
+                    ea.NotificationType = PelneLinNotificationType.Error;
+                    ea.StringInfo = m_CaltanorAppData.ErrorString;
+                    ea.IntInfo = -1;
+                    OnPelneLinNotification(ea);
+                    return;
+                }
                 ea.NotificationType = PelneLinNotificationType.ModelDownloaded;
                 ea.StringInfo = m_FilePathNameToLoad;
                 ea.IntInfo = 0;
@@ -388,6 +398,10 @@ namespace PelneLin
             ///<returns></returns>
             public int LoadModelFile(String fileName)
             {
+                if (m_CaltanorWindow == null)
+                {
+                    return ERR_init;
+                }
                 // open and edit file depending on file extension
                 String caltanorExt = m_CaltanorAppData.ApplicationExtension.Replace(".", "");
                 String caltanorZipExt = caltanorExt + "zip";
@@ -463,6 +477,7 @@ namespace PelneLin
                     drawFont.Dispose();
                     drawBrush.Dispose();
                     drawBrushBG.Dispose();
+                    stringFormat.Dispose();
                     graphics.Dispose();
                 }
             }

@@ -326,6 +326,12 @@ public class ViewExtractTests
             control.URL = new Uri(Write("url.caltanor")).AbsoluteUri;
             Until(() => has(PelneLinNotificationType.WebModelOpened));
             Assert.False(File.Exists(control.WebDownloadPath + "\\url.caltanor"));
+
+            seen.Clear();                        // a failed download is an error, and nothing is opened or kept
+            name = "missing" + DateTime.Now.Ticks + ".caltanor";
+            Assert.Equal(0, control.LoadModelFromWeb(new Uri(Path.Combine(Folder, name)).AbsoluteUri, true, false));
+            Until(() => has(PelneLinNotificationType.Error));
+            Assert.False(has(PelneLinNotificationType.ModelDownloaded) || File.Exists(control.WebDownloadPath + "\\" + name));
         }
     }
 
