@@ -250,7 +250,7 @@ namespace PelneLin
                     {
                         err = LoadModelFile(m_FilePathNameToLoad);
                     }
-                    if (err == 0)
+                    if (err == 0 && m_OpenAfterDownload)
                     {
                         PelneLinNotificationEventArgs e = new PelneLinNotificationEventArgs();
                         e.NotificationType = PelneLinNotificationType.WebModelOpened;
@@ -258,7 +258,7 @@ namespace PelneLin
                         e.IntInfo = 0;
                         OnPelneLinNotification(e);
                     }
-                    else
+                    else if (err != 0)
                     {
                         PelneLinNotificationEventArgs e = new PelneLinNotificationEventArgs();
                         e.NotificationType = PelneLinNotificationType.Error;

@@ -341,20 +341,21 @@ namespace CaltanorWpfControl
         }
         
         m_FilePathNameToLoad = m_CaltanorAppData.WebDownloadPath+"\\"+m_FileNameToLoad;
-        // A cache hit opens the file synchronously and raises the events before returning. The
-        // result is 0 either way, and a failed load is reported through CaltanorErrorEvent.
+        // A cache hit opens the file synchronously and raises the events before returning (none
+        // when it is not to be opened). The result is 0 either way, and a failed load is reported
+        // through CaltanorErrorEvent.
         if (!forceDownload && File.Exists(m_FilePathNameToLoad) ) //download only if file doesn't exist
         {
             // Raise Event before Loading Program Window will freeze
             if (m_OpenAfterDownload)
                 ret = LoadModelFile(m_FilePathNameToLoad);
 
-            if (ret == 0)
+            if (ret == 0 && m_OpenAfterDownload)
             {
                 newEventArgs = new CaltanorWpfEventArgs(CaltanorWebModelOpenedEvent, 0, m_FilePathNameToLoad);
                 RaiseEvent(newEventArgs);
             }
-            else
+            else if (ret != 0)
             {
                 newEventArgs = new CaltanorWpfEventArgs(CaltanorErrorEvent, ret, m_CaltanorAppData.ErrorString);
                 RaiseEvent(newEventArgs);
@@ -363,11 +364,9 @@ namespace CaltanorWpfControl
             return 0;
         }
 
-        // The download result is not reported through the return value. Progress, completion and
-        // open errors arrive later through events.
-        DownloadDataInBackgroundASync(url, forceDownload);
-
-        return 0;
+        // A download that cannot start returns -1. Progress, completion and open errors arrive
+        // later through events.
+        return DownloadDataInBackgroundASync(url, forceDownload);
     }
 
     //-----------------------------------------------------------------------
@@ -376,6 +375,9 @@ namespace CaltanorWpfControl
     /// </summary>
     public int LoadModelFile(String fileName)
     {
+        if (m_CaltanorWindow == null)
+            return ERR_init;
+
         // The extension match is case-sensitive after the dots are removed. For example,
         // "PART.STP" gives "STP", falls to the default branch and is rejected unless it equals the
         // application extension.
@@ -569,7 +571,7 @@ namespace CaltanorWpfControl
         // Appending the current ticks as a query makes every forced request a distinct URL, so
         // intermediate caches cannot serve an old copy. The local file name stays the same.
         if (forceDownload)
-            fileUri = new Uri(address + "?t=" + DateTime.Now.Ticks.ToString());
+            fileUri = new Uri(address + (address.Contains("?") ? "&t=" : "?t=") + DateTime.Now.Ticks.ToString());
         else
             fileUri = new Uri(address);
     
@@ -627,6 +629,15 @@ namespace CaltanorWpfControl
         String appExtension = m_CaltanorAppData.ApplicationExtension.Replace(".", "");
 
         String appExtensionZip = appExtension + "zip";
+
+        if (e.Error != null || e.Cancelled)
+        {
+            // A failed or cancelled download leaves no file to open or to take as cached.
+            File.Delete(m_FilePathNameToLoad);
+            m_CaltanorAppData.ErrorString = e.Cancelled ? "download cancelled" : e.Error.Message;
+            RaiseEvent(new CaltanorWpfEventArgs(CaltanorErrorEvent, -1, m_CaltanorAppData.ErrorString));
+            return;
+        }
 
         // The downloaded event is raised before the open is tried, so listeners are notified even
         // when the file later fails to load.
