@@ -42,6 +42,7 @@ namespace DordeLia
                 // Any result other than OK, including Cancel, ends here without creating a window.
                 if (openFileDialog.ShowDialog(this) != DialogResult.OK)
                 {
+                    openFileDialog.Dispose();
                     eventArgs = new DordeLiaNotificationEventArgs(DordeLiaNotificationType.FilebrowserClosed, " ", 0);
                     OnCaltanorMdiNotification(eventArgs);
                     return;
@@ -49,6 +50,7 @@ namespace DordeLia
             }
             catch 
             {
+                openFileDialog.Dispose();
                 eventArgs = new DordeLiaNotificationEventArgs(DordeLiaNotificationType.FilebrowserClosed, " ", 0);
                 OnCaltanorMdiNotification(eventArgs);
                 return;
@@ -61,6 +63,7 @@ namespace DordeLia
             // The window's constructor only sends "open" when the file exists, so a missing path
             // still produces an empty document window.
             var ralrenixDocWindow = new RalrenixDocumentWindow(m_Hinstance,m_CaltanorApplicationData,dockManager,openFileDialog.FileName);
+            openFileDialog.Dispose();
             if (ralrenixDocWindow!=null)
             {
                 ralrenixDocWindow.Activate();
