@@ -302,7 +302,7 @@ namespace PelneLin
                         m_CaltanorWindow.SendRalrenixCommandId(cmdInfoText.CommandID);
                         m_CaltanorAppData.CommandBuffer = "";
                     }
-                    webClient.DownloadFileAsync(url, m_FilePathNameToLoad);
+                    webClient.DownloadFileAsync(url, m_FilePathNameToLoad, new object[] { m_FilePathNameToLoad, m_OpenAfterDownload, m_DeleteAfterOpen });
                 }
                 catch (Exception e)
                 {
@@ -327,6 +327,11 @@ namespace PelneLin
             {
                 int err = 0;
                 CaltanorWindowDotNet.CommandInfoDef cmdInfoText;
+                // Each download carries its own file and flags, which a load started meanwhile has overwritten.
+                object[] state = (object[])args.UserState;
+                m_FilePathNameToLoad = (string)state[0];
+                m_OpenAfterDownload = (bool)state[1];
+                m_DeleteAfterOpen = (bool)state[2];
 
                 PelneLinNotificationEventArgs ea = new PelneLinNotificationEventArgs();
                 if (args.Error != null || args.Cancelled)

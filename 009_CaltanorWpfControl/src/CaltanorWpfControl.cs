@@ -589,7 +589,7 @@ namespace CaltanorWpfControl
 
             // This only starts the transfer. Failures that happen later arrive through the
             // completion handler, not the catch block below.
-            client.DownloadFileAsync(fileUri, m_FilePathNameToLoad);
+            client.DownloadFileAsync(fileUri, m_FilePathNameToLoad, new object[] { m_FilePathNameToLoad, m_OpenAfterDownload, m_DeleteAfterOpen });
             
         }
         catch (Exception ex)
@@ -625,6 +625,11 @@ namespace CaltanorWpfControl
         int ret = 0;
         CommandInfoDef commandInfo;
         CaltanorWpfEventArgs newEventArgs;
+        // Each download carries its own file and flags, which a load started meanwhile has overwritten.
+        object[] state = (object[])e.UserState;
+        m_FilePathNameToLoad = (string)state[0];
+        m_OpenAfterDownload = (bool)state[1];
+        m_DeleteAfterOpen = (bool)state[2];
 
         String appExtension = m_CaltanorAppData.ApplicationExtension.Replace(".", "");
 
