@@ -470,7 +470,9 @@ namespace ZenriVik
 							MNU_CMD_UNDO.Enabled = true;
 							break;
 						case 3810: // perspective
+							handleQaCommands = false;
 							RBN_CMD_TOGGLEPERSPECTIVE.Pressed = true;
+							handleQaCommands = true;
 							break;
 					} //switch (e.IntInfo)
 					break;
@@ -527,7 +529,9 @@ namespace ZenriVik
 							MNU_CMD_UNDO.Enabled = false;
 							break;
 						case 3810: // perspective
+							handleQaCommands = false;
 							RBN_CMD_TOGGLEPERSPECTIVE.Pressed = false;
+							handleQaCommands = true;
 							break;
 					}
 					break;

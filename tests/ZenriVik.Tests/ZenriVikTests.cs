@@ -357,6 +357,8 @@ public class ZenriVikTests : IDisposable
         Assert.True(Toggle("RBN_CMD_PAN").Pressed);
         Notify(Note.MOUSE_MODE_CLEARED, "", 3741);
         Assert.False(Toggle("RBN_CMD_PAN").Pressed);
-        Assert.Equal(0, Sent("CMD_PAN"));
+        Notify(Note.MOUSE_MODE_CHANGED, "", 3810);   // the engine turned perspective on
+        Assert.True(Toggle("RBN_CMD_TOGGLEPERSPECTIVE").Pressed);
+        Assert.Equal(0, Sent("CMD_PAN") + Sent("CMD_TOGGLEPERSPECTIVE"));
     }
 }
