@@ -327,7 +327,7 @@ namespace PelneLin
             {
                 int err = 0;
                 CaltanorWindowDotNet.CommandInfoDef cmdInfoText;
-                // Each download carries its own file and flags, which a load started meanwhile has overwritten.
+                // Each download carries its own file and flags, which a load started meanwhile may have overwritten.
                 object[] state = (object[])args.UserState;
                 m_FilePathNameToLoad = (string)state[0];
                 m_OpenAfterDownload = (bool)state[1];

@@ -625,7 +625,7 @@ namespace CaltanorWpfControl
         int ret = 0;
         CommandInfoDef commandInfo;
         CaltanorWpfEventArgs newEventArgs;
-        // Each download carries its own file and flags, which a load started meanwhile has overwritten.
+        // Each download carries its own file and flags, which a load started meanwhile may have overwritten.
         object[] state = (object[])e.UserState;
         m_FilePathNameToLoad = (string)state[0];
         m_OpenAfterDownload = (bool)state[1];
